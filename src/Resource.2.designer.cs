@@ -8,14 +8,8 @@ namespace All_Data.Droid
 	/// <summary>
 	///  All the resources are exposed through this class.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.2.0.155")]
 	public partial class Resource
 	{
-		static Resource()
-		{
-			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-		}
-
 		public partial class Style
 		{
 			static Style()
